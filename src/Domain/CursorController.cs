@@ -30,6 +30,17 @@ namespace ST.UI.Domain
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
+		[CallerCount(0)]
+		public unsafe void SetCursor(int index)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&index);
+			IL2CPP.il2cpp_runtime_invoke(CursorController.NativeMethodInfoPtr_SetCursor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		static CursorController()
 		{
 			Il2CppClassPointerStore<CursorController>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.UI.Domain.dll", "ST.UI.Domain", "CursorController");
@@ -40,8 +51,6 @@ namespace ST.UI.Domain
 			CursorController.NativeFieldInfoPtr__gameObjects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CursorController>.NativeClassPtr, "_gameObjects");
 			CursorController.NativeFieldInfoPtr__eventSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CursorController>.NativeClassPtr, "_eventSystem");
 			CursorController.NativeMethodInfoPtr__ctor_Public_Void_EventSystem_List_1_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CursorController>.NativeClassPtr, 100663315);
-			// SetCursor is resolved here but has no managed wrapper in this class, so it is only
-			// reachable through the native method pointer.
 			CursorController.NativeMethodInfoPtr_SetCursor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CursorController>.NativeClassPtr, 100663316);
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 
@@ -11,6 +12,19 @@ public sealed class MultiKeyInfo : Il2CppSystem.ValueType
 	private static readonly IntPtr NativeFieldInfoPtr_KeyNames;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ControlDeviceType_List_1_String_0;
+
+	[CallerCount(0)]
+	public unsafe MultiKeyInfo(ControlDeviceType controlDeviceType, List<string> keyNames)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiKeyInfo>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = (IntPtr)(&controlDeviceType);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(keyNames);
+		// A value type's constructor runs on the value inside the box, not on the box itself.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ControlDeviceType_List_1_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
 
 	public MultiKeyInfo(IntPtr pointer)
 		: base(pointer)

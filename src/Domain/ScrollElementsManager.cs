@@ -111,6 +111,19 @@ public class ScrollElementsManager<TUIData> : Il2CppSystem.Object where TUIData 
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	[CallerCount(0)]
+	public unsafe void SetScrollData(TUIData data, int index)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint intPtr = default(nint);
+		// Two argument slots: the data's object pointer, then the index by its address.
+		void** ptr = stackalloc void*[2];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
+		ptr[1] = &index;
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetScrollData_Public_Void_TUIData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object without running the native constructor.
 	/// </summary>
@@ -131,8 +144,7 @@ public class ScrollElementsManager<TUIData> : Il2CppSystem.Object where TUIData 
 		NativeFieldInfoPtr_UIDatas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScrollElementsManager<TUIData>>.NativeClassPtr, "UIDatas");
 		NativeFieldInfoPtr__iuiViewFactory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScrollElementsManager<TUIData>>.NativeClassPtr, "_iuiViewFactory");
 		NativeMethodInfoPtr__ctor_Public_Void_IUIViewFactory_1_TUIData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScrollElementsManager<TUIData>>.NativeClassPtr, 100663372);
-		// SetScrollData is resolved but no managed method here calls it; its token must match the
-		// loaded assembly like the constructor's.
+		// SetScrollData's token must match the loaded assembly like the constructor's.
 		NativeMethodInfoPtr_SetScrollData_Public_Void_TUIData_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScrollElementsManager<TUIData>>.NativeClassPtr, 100663373);
 	}
 }

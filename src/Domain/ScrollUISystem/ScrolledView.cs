@@ -23,7 +23,7 @@ public class ScrolledView : MonoBehaviour
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe Scroller _scroller
+	public unsafe AdditiveScroller _scroller
 	{
 		get
 		{
@@ -34,7 +34,7 @@ public class ScrolledView : MonoBehaviour
 			// native object.
 			if (!(intPtr3 == IntPtr.Zero))
 			{
-				return new Scroller(intPtr3);
+				return new AdditiveScroller(intPtr3);
 			}
 			return null;
 		}

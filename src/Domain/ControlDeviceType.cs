@@ -1,0 +1,8 @@
+namespace ST.UI.Domain;
+
+public enum ControlDeviceType
+{
+	PS4,
+	Xbox,
+	Keyboard
+}
