@@ -30,8 +30,8 @@ public class ScrolledView : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scroller));
 			IntPtr intPtr3 = *(IntPtr*)intPtr2;
-			// Zero maps to null. Otherwise each read builds a new Scroller wrapper around the same
-			// native object.
+			// Zero maps to null. Otherwise each read builds a new AdditiveScroller wrapper around
+			// the same native object.
 			if (!(intPtr3 == IntPtr.Zero))
 			{
 				return new AdditiveScroller(intPtr3);
