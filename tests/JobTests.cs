@@ -21,7 +21,7 @@ public unsafe class JobTests
 	private const int T = 100663296;
 
 	[Fact]
-	public void Job1_SpeechBubbleSaysTellsAndIsDeleted()
+	public void SpeechBubbleSaysTellsAndIsDeleted()
 	{
 		IntPtr bubble = Game.New("SpeechBubble");
 		var lines = new Dictionary<IntPtr, string>();
@@ -38,7 +38,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job2_DialogTargetGivesItsPositionAndSide()
+	public void DialogTargetGivesItsPositionAndSide()
 	{
 		IntPtr target = Game.New("DialogTarget");
 		Game.Override<IDialogTarget>(target, T + 4, (self, args) => Game.Box(new Vector3 { x = 1.5f, y = -2f, z = 3f }));
@@ -51,7 +51,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job3_FocusTargetChangerIsGivenADialogTarget()
+	public void FocusTargetChangerIsGivenADialogTarget()
 	{
 		IntPtr changer = Game.New("FocusTargetChanger"), target = Game.New("DialogTarget"), given = 0;
 		Game.Override<IFocusTargetChanger>(changer, T + 21, (self, args) => { given = (IntPtr)args[0]; return 0; });
@@ -61,7 +61,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job4_CursorControllerHoldsItsPartsAndMovesItsCursor()
+	public void CursorControllerHoldsItsPartsAndMovesItsCursor()
 	{
 		IntPtr eventSystem = Game.New("EventSystem"), gameObjects = Game.New("List");
 		Game.Body<CursorController>(T + 19, (self, args) =>
@@ -81,7 +81,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job5_AutoCursorSelectorSetsUpAndMemorizesItsCursor()
+	public void AutoCursorSelectorSetsUpAndMemorizesItsCursor()
 	{
 		IntPtr controller = Game.New<CursorController>(), list = Game.New("UIDataList"), first = Game.New("UIData");
 		Game.Body<AutoCursorSelector<InputActionToSpriteKey.KeyToSprite>>(T + 8, (self, args) =>
@@ -121,7 +121,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job6_DecoratedViewIsBoundToReactiveData()
+	public void DecoratedViewIsBoundToReactiveData()
 	{
 		IntPtr view = Game.New("UIView"), data = Game.New("ReactiveUIData"), subscription = Game.New("Subscription");
 		Game.Body<AutoRefreshUIViewDecorator<InputActionToSpriteKey.KeyToSprite>>(T + 13, (self, args) =>
@@ -145,7 +145,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job7_SelectableTurnsTransitionSelectOnAndOff()
+	public void SelectableTurnsTransitionSelectOnAndOff()
 	{
 		Game.Body<InitializeSelectable>(T + 22, (self, args) => { new InitializeSelectable(self)._isTransitionSelect = true; return 0; });
 		Game.Body<InitializeSelectable>(T + 23, (self, args) => { new InitializeSelectable(self)._isTransitionSelect = false; return 0; });
@@ -158,7 +158,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job8_SpriteKeyFindsTheSpriteOfAPath()
+	public void SpriteKeyFindsTheSpriteOfAPath()
 	{
 		IntPtr asset = Game.New<InputActionToSpriteKey>(), south = Game.New("Sprite");
 		var entry = new InputActionToSpriteKey.KeyToSprite(Game.New<InputActionToSpriteKey.KeyToSprite>()) { path = "<Gamepad>/buttonSouth", sprite = new Sprite(south) };
@@ -171,7 +171,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job9_InputActionIsTurnedIntoItsSprites()
+	public void InputActionIsTurnedIntoItsSprites()
 	{
 		IntPtr ps4 = Game.New<InputActionToSpriteKey>(), xbox = Game.New<InputActionToSpriteKey>(), keyboard = Game.New<InputActionToSpriteKey>();
 		IntPtr action = Game.New("InputAction"), sprite = Game.New("Sprite"), sprites = Game.New("List");
@@ -193,7 +193,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job10_InputActionIsTurnedIntoKeyInfosWithNoReceiver()
+	public void InputActionIsTurnedIntoKeyInfosWithNoReceiver()
 	{
 		IntPtr action = Game.New("InputAction"), keyInfo = Game.ClassOf<KeyInfo>();
 		var receivers = new List<IntPtr>();
@@ -233,7 +233,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job10_BindingsAreMatchedAgainstAMask()
+	public void BindingsAreMatchedAgainstAMask()
 	{
 		IntPtr action = Game.New("InputAction"), binding = Game.ClassOf<InputBinding>();
 		int[] bindings = { 3, 5, 5, 8 };
@@ -279,7 +279,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job11_MultiKeyInfoIsMadeAndRead()
+	public void MultiKeyInfoIsMadeAndRead()
 	{
 		IntPtr keyNames = Game.New("List");
 		// The constructor runs on the unboxed value, whose fields lie past the box's header.
@@ -297,7 +297,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job12_QTEObjectIsMadeFromItsParts()
+	public void QTEObjectIsMadeFromItsParts()
 	{
 		IntPtr percent = Game.New("PercentUI"), success = Game.New("Animation"), failure = Game.New("Animation");
 		Game.Body<QTEObject>(T + 75, (self, args) =>
@@ -314,7 +314,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job13_ScrollElementsManagerIsGivenScrollData()
+	public void ScrollElementsManagerIsGivenScrollData()
 	{
 		IntPtr factory = Game.New("UIViewFactory"), data = Game.New("UIData");
 		var scrollData = new Dictionary<(IntPtr, int), IntPtr>();
@@ -339,7 +339,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job14_AdditiveScrollerRunsAndScrollsToATarget()
+	public void AdditiveScrollerRunsAndScrollsToATarget()
 	{
 		IntPtr scrollRect = Game.New("ScrollRect"), target = Game.New("RectTransform");
 		var ran = new List<(string, IntPtr)>();
@@ -365,7 +365,7 @@ public unsafe class JobTests
 	}
 
 	[Fact]
-	public void Job15_SelectedViewHasItsScrollerScrollToIt()
+	public void SelectedViewHasItsScrollerScrollToIt()
 	{
 		IntPtr scroller = Game.New<AdditiveScroller>(), rect = Game.New("RectTransform"), eventData = Game.New("BaseEventData");
 		IntPtr selectedWith = 0, scrolledBy = 0, scrolledTo = 0;
