@@ -17,7 +17,7 @@ namespace ST.UI.Domain {
         public unsafe void EnableTransitionSelect() {
             var il2cppException = default(nint);
             var __params = (void**)null;
-            var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableTransitionSelect_Public_Void_0, (nint)Pointer, (void**)__params, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableTransitionSelect_Public_Void_0, (nint)Pointer, (void**)__params, ref il2cppException);
             // A native exception only comes back through this out value; checking it right after
             // the call turns it into a managed throw instead of losing it.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -28,7 +28,7 @@ namespace ST.UI.Domain {
         public unsafe void DisableTransitionSelect() {
             var il2cppException = default(nint);
             var __params = (void**)null;
-            var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableTransitionSelect_Public_Void_0, (nint)Pointer, (void**)__params, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableTransitionSelect_Public_Void_0, (nint)Pointer, (void**)__params, ref il2cppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -41,7 +41,7 @@ namespace ST.UI.Domain {
             __params[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventData);
             // The method info is invoked directly, with no virtual lookup, so this class's own
             // native handler runs even when a subclass overrides the managed method.
-            var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_ISelectHandler_OnSelect_Private_Virtual_Final_New_Void_BaseEventData_0, (nint)Pointer, (void**)__params, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_ISelectHandler_OnSelect_Private_Virtual_Final_New_Void_BaseEventData_0, (nint)Pointer, (void**)__params, ref il2cppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -51,7 +51,7 @@ namespace ST.UI.Domain {
             var __params = (void**)null;
             // The method is looked up on this object's native class before invoking, so the
             // subclass's override runs rather than the base entry.
-            var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_OnSelectByStick_Protected_Abstract_Virtual_New_Void_0), (nint)Pointer, (void**)__params, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_OnSelectByStick_Protected_Abstract_Virtual_New_Void_0), (nint)Pointer, (void**)__params, ref il2cppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -60,7 +60,7 @@ namespace ST.UI.Domain {
             var il2cppException = default(nint);
             var __params = (void**)null;
             // Same lookup as OnSelectByStick, so a subclass's native override is what runs.
-            var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_OnSelectByTransition_Protected_Abstract_Virtual_New_Void_0), (nint)Pointer, (void**)__params, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_OnSelectByTransition_Protected_Abstract_Virtual_New_Void_0), (nint)Pointer, (void**)__params, ref il2cppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -69,7 +69,7 @@ namespace ST.UI.Domain {
         public unsafe InitializeSelectable() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<InitializeSelectable>.NativeClassPtr)) {
             var il2cppException = default(nint);
             var __params = (void**)null;
-            var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, (nint)Pointer, (void**)__params, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, (nint)Pointer, (void**)__params, ref il2cppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 

@@ -35,7 +35,7 @@ public class InputActionToSpriteConverter : Il2CppSystem.Object {
     voidPtr[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ps4);
     voidPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) xbox);
     voidPtr[2] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) keyboard);
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputActionToSpriteConverter.NativeMethodInfoPtr__ctor_Public_Void_InputActionToSpriteKey_InputActionToSpriteKey_InputActionToSpriteKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(InputActionToSpriteConverter.NativeMethodInfoPtr__ctor_Public_Void_InputActionToSpriteKey_InputActionToSpriteKey_InputActionToSpriteKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
     // If the native constructor threw, exc is non-zero and the error is rethrown here as a managed
     // exception.
     Il2CppException.RaiseExceptionIfNecessary(exc);
