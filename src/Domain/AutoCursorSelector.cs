@@ -38,8 +38,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AutoCursorSelector<TUIData>.__c>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -70,8 +69,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
-				IntPtr intPtr2 = intPtr;
-				__c result = ((intPtr2 != IntPtr.Zero) ? new __c(intPtr2) : null);
+				__c result = ((intPtr != IntPtr.Zero) ? new __c(intPtr) : null);
 				return result;
 			}
 			set
@@ -91,8 +89,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__4_0, &intPtr);
-				IntPtr intPtr2 = intPtr;
-				Il2CppSystem.Func<TUIData, int, Il2CppSystem.ValueTuple<TUIData, int>> result = ((intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Func<TUIData, int, Il2CppSystem.ValueTuple<TUIData, int>>(intPtr2) : null);
+				Il2CppSystem.Func<TUIData, int, Il2CppSystem.ValueTuple<TUIData, int>> result = ((intPtr != IntPtr.Zero) ? new Il2CppSystem.Func<TUIData, int, Il2CppSystem.ValueTuple<TUIData, int>>(intPtr) : null);
 				return result;
 			}
 			set
@@ -185,9 +182,8 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void** ptr = null;
 		// Called non-virtually through the method pointer taken in the static constructor.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpCusor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpCusor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -197,8 +193,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MemorizeCusor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MemorizeCusor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -208,8 +203,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AutoCursorSelector<TUIData>>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

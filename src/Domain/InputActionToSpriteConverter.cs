@@ -55,10 +55,9 @@ public class InputActionToSpriteConverter : Il2CppSystem.Object {
     voidPtr[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputAction);
     IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(InputActionToSpriteConverter.NativeMethodInfoPtr_Convert_Public_Sprite_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
-    IntPtr num2 = num1;
     // A zero result becomes null. Any other result gets a fresh wrapper each call, so two calls
     // can return equal sprites that are different managed objects.
-    return num1 == IntPtr.Zero ? (UnityEngine.Sprite) null : new UnityEngine.Sprite(num2);
+    return num1 == IntPtr.Zero ? (UnityEngine.Sprite) null : new UnityEngine.Sprite(num1);
   }
 
   [CallerCount(5)]
@@ -72,10 +71,9 @@ public class InputActionToSpriteConverter : Il2CppSystem.Object {
     voidPtr[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputAction);
     IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(InputActionToSpriteConverter.NativeMethodInfoPtr_ConvertToMulti_Public_List_1_Sprite_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
-    IntPtr num2 = num1;
     // A zero result becomes null, otherwise a new managed wrapper around the native list, so
     // changes to it act on the native list itself.
-    return num1 == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>) null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>(num2);
+    return num1 == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>) null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>(num1);
   }
 
   static InputActionToSpriteConverter()

@@ -52,8 +52,7 @@ public class InputActionToSpriteKey : ScriptableObject
 		// This must run before ret is read; after a native exception the returned pointer is not
 		// meaningful.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		nint ptr = ret;
-		return (ptr == IntPtr.Zero) ? null : new Sprite(ptr);
+		return (ret == IntPtr.Zero) ? null : new Sprite(ret);
 	}
 
 	/// <summary>
@@ -181,8 +180,7 @@ public class InputActionToSpriteKey : ScriptableObject
 			nint exception = default;
 			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnEnable_b__3_1_Internal_Sprite_KeyToSprite_0, self, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			nint ptr = ret;
-			return (ptr == IntPtr.Zero) ? null : new Sprite(ptr);
+			return (ret == IntPtr.Zero) ? null : new Sprite(ret);
 		}
 
 		// Static constructor
@@ -214,8 +212,7 @@ public class InputActionToSpriteKey : ScriptableObject
 				// Static fields are copied out through the runtime into a local instead of being
 				// read at an object offset.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				nint ptr = value;
-				return (ptr == IntPtr.Zero) ? null : new ST.UI.Domain.InputActionToSpriteKey.__c(ptr);
+				return (value == IntPtr.Zero) ? null : new ST.UI.Domain.InputActionToSpriteKey.__c(value);
 			}
 			set
 			{
@@ -233,8 +230,7 @@ public class InputActionToSpriteKey : ScriptableObject
 			{
 				nint value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__3_0, &value);
-				nint ptr = value;
-				return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Func<ST.UI.Domain.InputActionToSpriteKey.KeyToSprite, System.String>(ptr);
+				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Func<ST.UI.Domain.InputActionToSpriteKey.KeyToSprite, System.String>(value);
 			}
 			set
 			{
@@ -248,8 +244,7 @@ public class InputActionToSpriteKey : ScriptableObject
 			{
 				nint value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__3_1, &value);
-				nint ptr = value;
-				return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Func<ST.UI.Domain.InputActionToSpriteKey.KeyToSprite, Sprite>(ptr);
+				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Func<ST.UI.Domain.InputActionToSpriteKey.KeyToSprite, Sprite>(value);
 			}
 			set
 			{

@@ -47,10 +47,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)inputAction);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToMulti_Public_Static_IEnumerable_1_KeyInfo_InputAction_0, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr resultPtr = result;
 		// A zero result maps to null rather than to a wrapper around a zero pointer, so callers
 		// must handle a missing sequence.
-		return (Il2CppSystem.Collections.Generic.IEnumerable<KeyInfo>)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerable<KeyInfo>(resultPtr)));
+		return (Il2CppSystem.Collections.Generic.IEnumerable<KeyInfo>)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerable<KeyInfo>(result)));
 	}
 
 	[CallerCount(2)]
@@ -96,9 +95,8 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)inputAction);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBindingIndexesMatchBindingMask_Private_Static_IEnumerable_1_Int32_InputBinding_InputAction_0, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr resultPtr = result;
 		// A null native sequence becomes a null return, not an empty sequence.
-		return (Il2CppSystem.Collections.Generic.IEnumerable<int>)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerable<int>(resultPtr)));
+		return (Il2CppSystem.Collections.Generic.IEnumerable<int>)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerable<int>(result)));
 	}
 
 	static InputActionToUIConverter()
@@ -129,8 +127,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			// The method has no parameters, so a null argument array is passed.
-			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -140,8 +137,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A native bool comes back boxed and is one byte wide. Any nonzero byte means the
 			// iterator produced another element.
@@ -154,8 +150,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -167,10 +162,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* args = null;
 				// Each read is a native call. The value is only meaningful after MoveNext has
 				// returned true.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_ST_UI_Domain_KeyInfo__get_Current_Private_Virtual_Final_New_get_KeyInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_ST_UI_Domain_KeyInfo__get_Current_Private_Virtual_Final_New_get_KeyInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new KeyInfo(result);
 			}
@@ -367,11 +361,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr resultPtr = result;
-				return (Il2CppSystem.Object)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Object(resultPtr)));
+				return (Il2CppSystem.Object)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Object(result)));
 			}
 		}
 
@@ -381,8 +373,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -392,11 +383,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_ST_UI_Domain_KeyInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_KeyInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_ST_UI_Domain_KeyInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_KeyInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr resultPtr = result;
-			return (Il2CppSystem.Collections.Generic.IEnumerator<KeyInfo>)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerator<KeyInfo>(resultPtr)));
+			return (Il2CppSystem.Collections.Generic.IEnumerator<KeyInfo>)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerator<KeyInfo>(result)));
 		}
 
 		[CallerCount(0)]
@@ -405,11 +394,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr resultPtr = result;
-			return (Il2CppSystem.Collections.IEnumerator)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.IEnumerator(resultPtr)));
+			return (Il2CppSystem.Collections.IEnumerator)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.IEnumerator(result)));
 		}
 
 		static _ConvertToMulti_d__1()
@@ -456,8 +443,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -467,8 +453,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The bool result is boxed. Only its single byte is read, and nonzero means another
 			// index is available.
@@ -483,8 +468,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The boxed int is unboxed and read in place. This is the binding index most
 				// recently produced by MoveNext.
@@ -498,8 +482,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -511,11 +494,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr resultPtr = result;
-				return (Il2CppSystem.Object)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Object(resultPtr)));
+				return (Il2CppSystem.Object)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Object(result)));
 			}
 		}
 
@@ -525,11 +506,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr resultPtr = result;
-			return (Il2CppSystem.Collections.Generic.IEnumerator<int>)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerator<int>(resultPtr)));
+			return (Il2CppSystem.Collections.Generic.IEnumerator<int>)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerator<int>(result)));
 		}
 
 		[CallerCount(0)]
@@ -538,11 +517,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr resultPtr = result;
-			return (Il2CppSystem.Collections.IEnumerator)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.IEnumerator(resultPtr)));
+			return (Il2CppSystem.Collections.IEnumerator)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.IEnumerator(result)));
 		}
 
 		static _GetBindingIndexesMatchBindingMask_d__4()
