@@ -75,7 +75,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 			set
 			{
 				// A null value stores a zero pointer, clearing the cache.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -94,7 +94,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__4_0, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__4_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -121,7 +121,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 		{
 			// Reads the field at its runtime offset in the native object; the offset is looked up
 			// on every access.
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__orderedUIDataList));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__orderedUIDataList));
 			IntPtr intPtr2 = *(nint*)intPtr;
 			IUIDataList<TUIData> result = ((intPtr2 != IntPtr.Zero) ? new IUIDataList<TUIData>(intPtr2) : null);
 			return result;
@@ -131,7 +131,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stored through the GC write barrier so the native collector sees the new reference;
 			// a raw pointer write would skip it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__orderedUIDataList)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__orderedUIDataList)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -139,7 +139,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentCursor));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentCursor));
 			// TUIData may be any reference type, so the generic helper builds the right wrapper
 			// from the field slot. The property has no setter.
 			TUIData result = IL2CPP.PointerToValueGeneric<TUIData>(intPtr, true, false);
@@ -151,7 +151,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cursorController));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cursorController));
 			IntPtr intPtr2 = *(nint*)intPtr;
 			CursorController result = ((intPtr2 != IntPtr.Zero) ? new CursorController(intPtr2) : null);
 			return result;
@@ -159,7 +159,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cursorController)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cursorController)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -167,12 +167,12 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentCusolNumber));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentCusolNumber));
 			return *(int*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentCusolNumber)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentCusolNumber)) = value;
 		}
 	}
 
@@ -214,9 +214,9 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(i));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpCusor_b__4_1_Private_Boolean_ValueTuple_2_TUIData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpCusor_b__4_1_Private_Boolean_ValueTuple_2_TUIData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	static AutoCursorSelector()

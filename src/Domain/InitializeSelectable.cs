@@ -16,7 +16,7 @@ namespace ST.UI.Domain {
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 77143, RefRangeEnd = 77164, XrefRangeStart = 77143, XrefRangeEnd = 77164, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void EnableTransitionSelect() {
             var il2cppException = default(nint);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableTransitionSelect_Public_Void_0, (nint)Pointer, null, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableTransitionSelect_Public_Void_0, Pointer, null, ref il2cppException);
             // A native exception only comes back through this out value; checking it right after
             // the call turns it into a managed throw instead of losing it.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -26,7 +26,7 @@ namespace ST.UI.Domain {
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 141510, RefRangeEnd = 141517, XrefRangeStart = 141510, XrefRangeEnd = 141517, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void DisableTransitionSelect() {
             var il2cppException = default(nint);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableTransitionSelect_Public_Void_0, (nint)Pointer, null, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableTransitionSelect_Public_Void_0, Pointer, null, ref il2cppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -39,7 +39,7 @@ namespace ST.UI.Domain {
             __params[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventData);
             // The method info is invoked directly, with no virtual lookup, so this class's own
             // native handler runs even when a subclass overrides the managed method.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_ISelectHandler_OnSelect_Private_Virtual_Final_New_Void_BaseEventData_0, (nint)Pointer, (void**)__params, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_ISelectHandler_OnSelect_Private_Virtual_Final_New_Void_BaseEventData_0, Pointer, __params, ref il2cppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -48,7 +48,7 @@ namespace ST.UI.Domain {
             var il2cppException = default(nint);
             // The method is looked up on this object's native class before invoking, so the
             // subclass's override runs rather than the base entry.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_OnSelectByStick_Protected_Abstract_Virtual_New_Void_0), (nint)Pointer, null, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_OnSelectByStick_Protected_Abstract_Virtual_New_Void_0), Pointer, null, ref il2cppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -56,7 +56,7 @@ namespace ST.UI.Domain {
         public virtual unsafe void OnSelectByTransition() {
             var il2cppException = default(nint);
             // Same lookup as OnSelectByStick, so a subclass's native override is what runs.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_OnSelectByTransition_Protected_Abstract_Virtual_New_Void_0), (nint)Pointer, null, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_OnSelectByTransition_Protected_Abstract_Virtual_New_Void_0), Pointer, null, ref il2cppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -64,7 +64,7 @@ namespace ST.UI.Domain {
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 19025, RefRangeEnd = 19315, XrefRangeStart = 19025, XrefRangeEnd = 19315, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe InitializeSelectable() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<InitializeSelectable>.NativeClassPtr)) {
             var il2cppException = default(nint);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, (nint)Pointer, null, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Pointer, null, ref il2cppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -99,12 +99,12 @@ namespace ST.UI.Domain {
 			{
 				// Requires a live native object behind this wrapper.
 				var __pointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(bool*)(void*)((global::System.IntPtr)__pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isTransitionSelect));
+				return *(bool*)(void*)(__pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isTransitionSelect));
 			}
 			set
 			{
 				var __pointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(bool*)(void*)((global::System.IntPtr)__pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isTransitionSelect)) = (bool)value;
+				*(bool*)(void*)(__pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isTransitionSelect)) = value;
 			}
 		}
 	}

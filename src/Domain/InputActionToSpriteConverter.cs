@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 #nullable disable
@@ -32,10 +31,10 @@ public class InputActionToSpriteConverter : Il2CppSystem.Object {
     // Slot order must match the native parameter order: ps4, xbox, keyboard.
     void** voidPtr = stackalloc void*[3];
     // A null key becomes a zero pointer and reaches the native constructor as null.
-    voidPtr[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ps4);
-    voidPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) xbox);
-    voidPtr[2] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) keyboard);
-    IL2CPP.il2cpp_runtime_invoke(InputActionToSpriteConverter.NativeMethodInfoPtr__ctor_Public_Void_InputActionToSpriteKey_InputActionToSpriteKey_InputActionToSpriteKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+    voidPtr[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(ps4);
+    voidPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(xbox);
+    voidPtr[2] = (void*) IL2CPP.Il2CppObjectBaseToPtr(keyboard);
+    IL2CPP.il2cpp_runtime_invoke(InputActionToSpriteConverter.NativeMethodInfoPtr__ctor_Public_Void_InputActionToSpriteKey_InputActionToSpriteKey_InputActionToSpriteKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, ref exc);
     // If the native constructor threw, exc is non-zero and the error is rethrown here as a managed
     // exception.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,17 +46,17 @@ public class InputActionToSpriteConverter : Il2CppSystem.Object {
   {
     // Throws before any native call when this wrapper holds no native object; the returned pointer
     // is not needed here.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc = new IntPtr();
     void** voidPtr = stackalloc void*[1];
     // A null inputAction is passed through as a zero pointer; what the native side does with it is
     // up to that code.
-    voidPtr[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputAction);
-    IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(InputActionToSpriteConverter.NativeMethodInfoPtr_Convert_Public_Sprite_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+    voidPtr[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(inputAction);
+    IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(InputActionToSpriteConverter.NativeMethodInfoPtr_Convert_Public_Sprite_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, ref exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // A zero result becomes null. Any other result gets a fresh wrapper each call, so two calls
     // can return equal sprites that are different managed objects.
-    return num1 == IntPtr.Zero ? (UnityEngine.Sprite) null : new UnityEngine.Sprite(num1);
+    return num1 == IntPtr.Zero ? null : new UnityEngine.Sprite(num1);
   }
 
   [CallerCount(5)]
@@ -65,15 +64,15 @@ public class InputActionToSpriteConverter : Il2CppSystem.Object {
   public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite> ConvertToMulti(
     UnityEngine.InputSystem.InputAction inputAction)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc = new IntPtr();
     void** voidPtr = stackalloc void*[1];
-    voidPtr[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputAction);
-    IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(InputActionToSpriteConverter.NativeMethodInfoPtr_ConvertToMulti_Public_List_1_Sprite_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+    voidPtr[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(inputAction);
+    IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(InputActionToSpriteConverter.NativeMethodInfoPtr_ConvertToMulti_Public_List_1_Sprite_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, ref exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // A zero result becomes null, otherwise a new managed wrapper around the native list, so
     // changes to it act on the native list itself.
-    return num1 == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>) null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>(num1);
+    return num1 == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>(num1);
   }
 
   static InputActionToSpriteConverter()
@@ -104,18 +103,18 @@ public class InputActionToSpriteConverter : Il2CppSystem.Object {
   {
     get
     {
-      IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Reads the reference straight from the field offset inside the native object; zero maps to
       // null.
       IntPtr num = *(IntPtr*) (objectPointer + (int) IL2CPP.il2cpp_field_get_offset(InputActionToSpriteConverter.NativeFieldInfoPtr__ps4));
-      return num == IntPtr.Zero ? (InputActionToSpriteKey) null : new InputActionToSpriteKey(num);
+      return num == IntPtr.Zero ? null : new InputActionToSpriteKey(num);
     }
     set
     {
-      IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The write barrier lets the native garbage collector see the new reference; a plain pointer
       // store would hide it and the referenced key could be collected while still in use.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr) ((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(InputActionToSpriteConverter.NativeFieldInfoPtr__ps4)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr) ((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(InputActionToSpriteConverter.NativeFieldInfoPtr__ps4)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -123,14 +122,14 @@ public class InputActionToSpriteConverter : Il2CppSystem.Object {
   {
     get
     {
-      IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr num = *(IntPtr*) (objectPointer + (int) IL2CPP.il2cpp_field_get_offset(InputActionToSpriteConverter.NativeFieldInfoPtr__xbox));
-      return num == IntPtr.Zero ? (InputActionToSpriteKey) null : new InputActionToSpriteKey(num);
+      return num == IntPtr.Zero ? null : new InputActionToSpriteKey(num);
     }
     set
     {
-      IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr) ((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(InputActionToSpriteConverter.NativeFieldInfoPtr__xbox)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr) ((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(InputActionToSpriteConverter.NativeFieldInfoPtr__xbox)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -138,14 +137,14 @@ public class InputActionToSpriteConverter : Il2CppSystem.Object {
   {
     get
     {
-      IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr num = *(IntPtr*) (objectPointer + (int) IL2CPP.il2cpp_field_get_offset(InputActionToSpriteConverter.NativeFieldInfoPtr__keyboard));
-      return num == IntPtr.Zero ? (InputActionToSpriteKey) null : new InputActionToSpriteKey(num);
+      return num == IntPtr.Zero ? null : new InputActionToSpriteKey(num);
     }
     set
     {
-      IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr) ((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(InputActionToSpriteConverter.NativeFieldInfoPtr__keyboard)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr) ((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(InputActionToSpriteConverter.NativeFieldInfoPtr__keyboard)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

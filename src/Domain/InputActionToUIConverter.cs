@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine.InputSystem;
 
 namespace ST.UI.Domain;
@@ -26,7 +25,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)inputAction);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(inputAction);
 		// The target method is static, so the instance pointer is zero and only the argument array
 		// is passed.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Convert_Public_Static_KeyInfo_InputAction_0, IntPtr.Zero, (void**)args, ref exception);
@@ -44,12 +43,12 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)inputAction);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(inputAction);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToMulti_Public_Static_IEnumerable_1_KeyInfo_InputAction_0, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result maps to null rather than to a wrapper around a zero pointer, so callers
 		// must handle a missing sequence.
-		return (Il2CppSystem.Collections.Generic.IEnumerable<KeyInfo>)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerable<KeyInfo>(result)));
+		return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<KeyInfo>(result);
 	}
 
 	[CallerCount(2)]
@@ -58,7 +57,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)inputAction);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(inputAction);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEffectiveBinding_Private_Static_InputBinding_InputAction_0, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned binding is wrapped without a null check, the same as the KeyInfo result of
@@ -74,10 +73,10 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		// Two slots are needed, and their order must match the native signature: the mask first,
 		// then the action.
 		IntPtr* args = stackalloc IntPtr[2];
-		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)bindingMask));
+		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bindingMask));
 		// The action is a reference type, so its object pointer is passed directly. A null action
 		// becomes a zero pointer rather than throwing here.
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)inputAction);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(inputAction);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstBindingIndexMatchBindingMask_Private_Static_Int32_InputBinding_InputAction_0, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native int comes back boxed. Unboxing gives a pointer to its four bytes, which are
@@ -91,12 +90,12 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[2];
-		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)bindingMask));
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)inputAction);
+		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bindingMask));
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(inputAction);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBindingIndexesMatchBindingMask_Private_Static_IEnumerable_1_Int32_InputBinding_InputAction_0, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A null native sequence becomes a null return, not an empty sequence.
-		return (Il2CppSystem.Collections.Generic.IEnumerable<int>)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerable<int>(result)));
+		return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<int>(result);
 	}
 
 	static InputActionToUIConverter()
@@ -124,10 +123,10 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		public unsafe void System_IDisposable_Dispose()
 		{
 			// Fails early if this wrapper has no native object, before any invoke is attempted.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// The method has no parameters, so a null argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -135,9 +134,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890814, XrefRangeEnd = 890871, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool MoveNext()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A native bool comes back boxed and is one byte wide. Any nonzero byte means the
 			// iterator produced another element.
@@ -148,9 +147,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890871, XrefRangeEnd = 890874, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void __m__Finally1()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -160,11 +159,11 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				// Each read is a native call. The value is only meaningful after MoveNext has
 				// returned true.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_ST_UI_Domain_KeyInfo__get_Current_Private_Virtual_Final_New_get_KeyInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_ST_UI_Domain_KeyInfo__get_Current_Private_Virtual_Final_New_get_KeyInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new KeyInfo(result);
 			}
@@ -180,12 +179,12 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 			{
 				// The field offset is queried on every access and added to the native object
 				// address.
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 				return *(int*)(void*)fieldPtr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -193,7 +192,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				// The struct field is boxed into a new native object so it can be wrapped as
 				// KeyInfo.
 				return new KeyInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<KeyInfo>.NativeClassPtr, fieldPtr));
@@ -208,12 +207,12 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
 				return *(int*)(void*)fieldPtr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
 			}
 		}
 
@@ -221,17 +220,17 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction));
 				IntPtr valuePtr = *(nint*)(void*)fieldPtr;
-				return (InputAction)((valuePtr == IntPtr.Zero) ? null : ((Il2CppObjectBase)new InputAction(valuePtr)));
+				return (valuePtr == IntPtr.Zero) ? null : new InputAction(valuePtr);
 			}
 			set
 			{
-				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields must be written through the GC write barrier so the collector
 				// sees the new reference. A plain pointer store here could let the referenced
 				// action be collected or moved unnoticed.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -243,16 +242,16 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__inputAction));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__inputAction));
 				IntPtr valuePtr = *(nint*)(void*)fieldPtr;
-				return (InputAction)((valuePtr == IntPtr.Zero) ? null : ((Il2CppObjectBase)new InputAction(valuePtr)));
+				return (valuePtr == IntPtr.Zero) ? null : new InputAction(valuePtr);
 			}
 			set
 			{
-				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Written through the write barrier for the same reason as the other reference
 				// fields. A null value stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__inputAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__inputAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -264,16 +263,16 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
 				IntPtr valuePtr = *(nint*)(void*)fieldPtr;
-				return (Il2CppSystem.Collections.Generic.IEnumerator<int>)((valuePtr == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerator<int>(valuePtr)));
+				return (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<int>(valuePtr);
 			}
 			set
 			{
-				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The nested enumerator is a managed reference in native memory, so it is stored
 				// through the write barrier like the other object fields.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -281,14 +280,14 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__deviceLayoutName_5__3));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__deviceLayoutName_5__3));
 				// The native string is converted to a new managed string on every read. A zero
 				// pointer becomes null.
 				return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)fieldPtr);
 			}
 			set
 			{
-				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed string is converted to a new native string first, and that pointer
 				// is then stored through the write barrier.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__deviceLayoutName_5__3)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -299,12 +298,12 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__controlPath_5__4));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__controlPath_5__4));
 				return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)fieldPtr);
 			}
 			set
 			{
-				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same as the layout-name setter: conversion to a native string happens first, and
 				// the barrier then publishes the pointer.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__controlPath_5__4)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -359,11 +358,11 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890880, XrefRangeEnd = 890883, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return (Il2CppSystem.Object)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Object(result)));
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
 			}
 		}
 
@@ -371,9 +370,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890874, XrefRangeEnd = 890880, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -381,22 +380,22 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		[CallerCount(0)]
 		public unsafe Il2CppSystem.Collections.Generic.IEnumerator<KeyInfo> System_Collections_Generic_IEnumerable_ST_UI_Domain_KeyInfo__GetEnumerator()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_ST_UI_Domain_KeyInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_KeyInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_ST_UI_Domain_KeyInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_KeyInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (Il2CppSystem.Collections.Generic.IEnumerator<KeyInfo>)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerator<KeyInfo>(result)));
+			return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<KeyInfo>(result);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (Il2CppSystem.Collections.IEnumerator)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.IEnumerator(result)));
+			return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(result);
 		}
 
 		static _ConvertToMulti_d__1()
@@ -441,9 +440,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		[CallerCount(11418)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -451,9 +450,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		[CallerCount(0)]
 		public unsafe bool MoveNext()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The bool result is boxed. Only its single byte is read, and nonzero means another
 			// index is available.
@@ -466,9 +465,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The boxed int is unboxed and read in place. This is the binding index most
 				// recently produced by MoveNext.
@@ -480,9 +479,9 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890899, XrefRangeEnd = 890905, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -492,11 +491,11 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890905, XrefRangeEnd = 890908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return (Il2CppSystem.Object)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Object(result)));
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
 			}
 		}
 
@@ -504,22 +503,22 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		[CallerCount(0)]
 		public unsafe Il2CppSystem.Collections.Generic.IEnumerator<int> System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (Il2CppSystem.Collections.Generic.IEnumerator<int>)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.IEnumerator<int>(result)));
+			return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<int>(result);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (Il2CppSystem.Collections.IEnumerator)((result == IntPtr.Zero) ? null : ((Il2CppObjectBase)new Il2CppSystem.Collections.IEnumerator(result)));
+			return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(result);
 		}
 
 		static _GetBindingIndexesMatchBindingMask_d__4()
@@ -558,12 +557,12 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 				return *(int*)(void*)fieldPtr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -574,12 +573,12 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				return *(int*)(void*)fieldPtr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)) = value;
 			}
 		}
 
@@ -587,12 +586,12 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
 				return *(int*)(void*)fieldPtr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
 			}
 		}
 
@@ -600,7 +599,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingMask));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingMask));
 				// The mask is boxed from the field so it can be wrapped. The property has no
 				// setter, so the mask cannot be changed from here.
 				return new InputBinding(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<InputBinding>.NativeClassPtr, fieldPtr));
@@ -615,7 +614,7 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__bindingMask));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__bindingMask));
 				return new InputBinding(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<InputBinding>.NativeClassPtr, fieldPtr));
 			}
 		}
@@ -624,16 +623,16 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction));
 				IntPtr valuePtr = *(nint*)(void*)fieldPtr;
-				return (InputAction)((valuePtr == IntPtr.Zero) ? null : ((Il2CppObjectBase)new InputAction(valuePtr)));
+				return (valuePtr == IntPtr.Zero) ? null : new InputAction(valuePtr);
 			}
 			set
 			{
-				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// This reference store goes through the GC write barrier, as every object field in
 				// these wrappers does.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -641,15 +640,15 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__inputAction));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__inputAction));
 				IntPtr valuePtr = *(nint*)(void*)fieldPtr;
-				return (InputAction)((valuePtr == IntPtr.Zero) ? null : ((Il2CppObjectBase)new InputAction(valuePtr)));
+				return (valuePtr == IntPtr.Zero) ? null : new InputAction(valuePtr);
 			}
 			set
 			{
-				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// This stored argument copy is also a reference, so it uses the write barrier too.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__inputAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__inputAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -661,12 +660,12 @@ public abstract class InputActionToUIConverter : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
 				return *(int*)(void*)fieldPtr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2)) = value;
 			}
 		}
 

@@ -37,11 +37,11 @@ public sealed class MultiKeyInfo : Il2CppSystem.ValueType
 		{
 			// The field is read in place at its runtime offset from the object pointer, so the
 			// offset must come from the static constructor's lookup.
-			return *(ControlDeviceType*)(nint)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControlDeviceType));
+			return *(ControlDeviceType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControlDeviceType));
 		}
 		set
 		{
-			*(ControlDeviceType*)(nint)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControlDeviceType)) = value;
+			*(ControlDeviceType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControlDeviceType)) = value;
 		}
 	}
 
@@ -49,7 +49,7 @@ public sealed class MultiKeyInfo : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr* ptr = (IntPtr*)(nint)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyNames));
+			IntPtr* ptr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyNames));
 			// A zero native reference comes back as null rather than as a wrapper around a null
 			// pointer; otherwise a new managed wrapper is made on every read.
 			return (*ptr != IntPtr.Zero) ? new List<string>(*ptr) : null;
@@ -60,7 +60,7 @@ public sealed class MultiKeyInfo : Il2CppSystem.ValueType
 			// The write goes through the runtime's write barrier so the garbage collector sees the
 			// new reference; a plain pointer store could let the list be collected. A null value
 			// stores a zero reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((long)num + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyNames)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyNames), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -102,7 +102,7 @@ public class QTEObject : Il2CppSystem.Object
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(failureAnimation);
 		// The out slot receives any native exception object; it stays zero when the constructor
 		// returns normally.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IPercentUI_IPlayAnimationUnattended_IPlayAnimationUnattended_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IPercentUI_IPlayAnimationUnattended_IPlayAnimationUnattended_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		// Turns a native exception into a managed one, so a failed native constructor surfaces as
 		// a thrown exception here.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

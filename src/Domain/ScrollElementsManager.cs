@@ -107,7 +107,7 @@ public class ScrollElementsManager<TUIData> : Il2CppSystem.Object where TUIData 
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(iuiViewFactory);
 		// The out slot receives any native exception object and is checked right after the call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IUIViewFactory_1_TUIData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IUIViewFactory_1_TUIData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -120,7 +120,7 @@ public class ScrollElementsManager<TUIData> : Il2CppSystem.Object where TUIData 
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
 		ptr[1] = &index;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetScrollData_Public_Void_TUIData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetScrollData_Public_Void_TUIData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

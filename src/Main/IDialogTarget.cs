@@ -27,7 +27,7 @@ namespace ST.UI.Main
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Vector3 is returned boxed and copied out by value, so changing the result does not
 			// move the target.
-			return *(Vector3*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -37,7 +37,7 @@ namespace ST.UI.Main
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoesDialogExtendRight_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		static IDialogTarget()

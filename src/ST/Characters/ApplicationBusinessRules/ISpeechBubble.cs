@@ -31,7 +31,7 @@ public class ISpeechBubble : Il2CppObjectBase
 		*(nint*)ptr = IL2CPP.ManagedStringToIl2Cpp(lines);
 		// The method is resolved on the object's own class each call, so the implementing type's
 		// override runs rather than the interface slot.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Say_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Say_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		// A native exception is written into intPtr and rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -44,7 +44,7 @@ public class ISpeechBubble : Il2CppObjectBase
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsSaying_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native result comes back boxed; unboxing reads the raw bool from the box.
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
