@@ -11,7 +11,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using Xunit;
-using GenericList = Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>;
+using GameObjectList = Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>;
 
 namespace ST.UI.Domain.Tests;
 
@@ -68,12 +68,12 @@ public unsafe class JobTests
 		{
 			var controller = new CursorController(self);
 			controller._eventSystem = new EventSystem((IntPtr)args[0]);
-			controller._gameObjects = new GenericList((IntPtr)args[1]);
+			controller._gameObjects = new GameObjectList((IntPtr)args[1]);
 			return 0;
 		});
 		Game.Body<CursorController>(T + 20, (self, args) => { new CursorController(self).NowCursor = *(int*)args[0]; return 0; });
 
-		var cursor = new CursorController(new EventSystem(eventSystem), new GenericList(gameObjects));
+		var cursor = new CursorController(new EventSystem(eventSystem), new GameObjectList(gameObjects));
 		Assert.Equal(eventSystem, cursor._eventSystem.Pointer);
 		Assert.Equal(gameObjects, cursor._gameObjects.Pointer);
 		cursor.SetCursor(3);
