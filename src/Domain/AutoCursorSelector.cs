@@ -69,8 +69,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
-				__c result = ((intPtr != IntPtr.Zero) ? new __c(intPtr) : null);
-				return result;
+				return (intPtr != IntPtr.Zero) ? new __c(intPtr) : null;
 			}
 			set
 			{
@@ -89,8 +88,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__4_0, &intPtr);
-				Il2CppSystem.Func<TUIData, int, Il2CppSystem.ValueTuple<TUIData, int>> result = ((intPtr != IntPtr.Zero) ? new Il2CppSystem.Func<TUIData, int, Il2CppSystem.ValueTuple<TUIData, int>>(intPtr) : null);
-				return result;
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Func<TUIData, int, Il2CppSystem.ValueTuple<TUIData, int>>(intPtr) : null;
 			}
 			set
 			{
@@ -123,8 +121,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 			// on every access.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__orderedUIDataList));
 			IntPtr intPtr2 = *(nint*)intPtr;
-			IUIDataList<TUIData> result = ((intPtr2 != IntPtr.Zero) ? new IUIDataList<TUIData>(intPtr2) : null);
-			return result;
+			return (intPtr2 != IntPtr.Zero) ? new IUIDataList<TUIData>(intPtr2) : null;
 		}
 		set
 		{
@@ -142,8 +139,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentCursor));
 			// TUIData may be any reference type, so the generic helper builds the right wrapper
 			// from the field slot. The property has no setter.
-			TUIData result = IL2CPP.PointerToValueGeneric<TUIData>(intPtr, true, false);
-			return result;
+			return IL2CPP.PointerToValueGeneric<TUIData>(intPtr, true, false);
 		}
 	}
 
@@ -153,8 +149,7 @@ public class AutoCursorSelector<TUIData> : Object where TUIData : class
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cursorController));
 			IntPtr intPtr2 = *(nint*)intPtr;
-			CursorController result = ((intPtr2 != IntPtr.Zero) ? new CursorController(intPtr2) : null);
-			return result;
+			return (intPtr2 != IntPtr.Zero) ? new CursorController(intPtr2) : null;
 		}
 		set
 		{
